@@ -348,7 +348,7 @@ namespace Main
                                 pic.Image = Properties.Resources.YKP;
                             }
                             pic.Tag = kinds[num + i].ID;
-                            List<Model.CarNoModel> CarNos = new InformationManager.MaterialsCodeBLL().GetCarNos(" KindOfCar='" + pic.Tag + "' ");
+                            List<Model.CarNoModel> CarNos = new InformationManager.MaterialsCodeBLL().GetCarNos(" KindOfCarID='" + pic.Tag + "' ");
                             for (int j = 0; j < CarNos.Count; j++)
                             {
                                 DeviceBrowCarNo CarNo = new DeviceBrowCarNo();

@@ -189,10 +189,10 @@ namespace Main
                 where += " and MCode like '%" + EscapeSql(TBMCode.Text.Trim()) + "%' ";
             if (TBPartCode.Text.Trim().Length > 0)
                 where += " and PartCode like '%" + EscapeSql(TBPartCode.Text.Trim()) + "%' ";
-            // The category filter compares against the selected value, not the displayed text,
+            // The category filter compares the selected value with the stored category ID,
             // although it is gated on the text being non-empty.
             if (CBCategory.Text.Length > 0)
-                where += " and Category ='" + EscapeSql(CBCategory.SelectedValue.ToString()) + "' ";
+                where += " and CategoryID ='" + EscapeSql(CBCategory.SelectedValue.ToString()) + "' ";
             // The chosen equipment names are converted to their ID string and matched as a
             // substring of Suitable.
             if (CBKind.Text.Length > 0)

@@ -590,7 +590,9 @@ namespace Main
                 }
                 #endregion
 
-                // After validation only the issued-parts list is redrawn from stored records.
+                // After validation the issue is stored under USEING "Repair/" + ApplyNo, then the
+                // issued-parts list is redrawn from stored records.
+                new BaseService<Model.OutStoreModel>().InsertRecord(new Model.OutStoreModel { USEING = "Repair/" + ram.ApplyNo, RECEIVE_PERSON = this.esRepairPerson.GetResultsString, RECORD_PERSON = this.TBAccept.Text, OUT_DATETIME = usedate, GOODS_LIST = str });
                 this.ShowOutHouse();
             }
         }

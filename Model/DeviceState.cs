@@ -1,0 +1,10 @@
+namespace Model
+{
+    /// <summary>
+    /// 设备状态
+    /// </summary>
+    public enum DeviceState
+    {
+        stop
+    }
+}
