@@ -91,8 +91,6 @@ namespace MyControls
             // 
             // EditButtons
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.BInsert);
             this.Controls.Add(this.BChange);
             this.Controls.Add(this.BSave);

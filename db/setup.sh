@@ -8,7 +8,7 @@ PASS=YOUR_DB_PASSWORD
 DRIVER="MySQL ODBC 3.51 Driver"
 DBNAME=$(sed -n 's/.*<DBName value="\([^"]*\)".*/\1/p' ../src/Config.xml)
 
-PKGS="mono-complete xvfb xauth mariadb-server unixodbc odbc-mariadb"
+PKGS="mono-complete xvfb xauth mariadb-server unixodbc odbc-mariadb fonts-arphic-uming"
 missing=""
 for p in $PKGS; do
   dpkg-query -W -f='${Status}' "$p" 2>/dev/null | grep -q "ok installed" || missing="$missing $p"
@@ -17,6 +17,22 @@ if [ -n "$missing" ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y $missing
 fi
+
+# The forms ask for 宋体/新宋体/微软雅黑, which this machine lacks: a Chinese Song font stands in
+# (with the default fallback, Mono draws no Chinese text in cells whose font is set so). It is
+# also Mono's default control font, as 宋体 9pt is on a Chinese Windows, so the forms' designer
+# sizes (AutoScaleDimensions 6x12) are kept and not scaled.
+cat > /etc/fonts/local.conf <<'EOF'
+<?xml version="1.0"?>
+<!DOCTYPE fontconfig SYSTEM "fonts.dtd">
+<fontconfig>
+  <alias><family>宋体</family><prefer><family>AR PL UMing CN</family></prefer></alias>
+  <alias><family>新宋体</family><prefer><family>AR PL UMing CN</family></prefer></alias>
+  <alias><family>微软雅黑</family><prefer><family>AR PL UMing CN</family></prefer></alias>
+  <alias><family>Microsoft Sans Serif</family><prefer><family>AR PL UMing CN</family></prefer></alias>
+</fontconfig>
+EOF
+fc-cache >/dev/null 2>&1 || true
 
 # MariaDB (no systemd here): start it in the background unless it already answers.
 if ! mysqladmin ping >/dev/null 2>&1; then

@@ -59,6 +59,23 @@ namespace CCWin.SkinControl
         public bool IsDrawGlass { get; set; }
         public RoundStyle RoundStyle { get; set; }
         public int Radius { get; set; }
+
+        private bool mouseIn, mouseDown;
+
+        /// <summary>以底色画按钮：按下时DownBaseColor，鼠标经过时MouseBaseColor，平时蓝色</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Color back = mouseDown ? DownBaseColor : mouseIn ? MouseBaseColor : Color.Empty;
+            if (back.IsEmpty) back = Color.FromArgb(51, 153, 255);
+            using (SolidBrush brush = new SolidBrush(Enabled ? back : SystemColors.Control))
+                e.Graphics.FillRectangle(brush, ClientRectangle);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
+        protected override void OnMouseEnter(EventArgs e) { mouseIn = true; Invalidate(); base.OnMouseEnter(e); }
+        protected override void OnMouseLeave(EventArgs e) { mouseIn = false; Invalidate(); base.OnMouseLeave(e); }
+        protected override void OnMouseDown(MouseEventArgs e) { mouseDown = true; Invalidate(); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { mouseDown = false; Invalidate(); base.OnMouseUp(e); }
     }
 
     /// <summary>

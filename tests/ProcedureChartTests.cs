@@ -7,6 +7,7 @@ using InformationManager;
 using Main;
 using Model;
 using Xunit;
+using static Tests.FormHelper;
 
 namespace Tests
 {
@@ -15,16 +16,6 @@ namespace Tests
     /// </summary>
     public class ProcedureChartTests
     {
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Call(object o, string method, params object[] args)
-        {
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
-
         /// <summary>
         /// 存一条维修申请及其流程索引，返回申请ID
         /// </summary>

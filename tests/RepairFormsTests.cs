@@ -9,6 +9,7 @@ using InformationManager;
 using Main;
 using Model;
 using Xunit;
+using static Tests.FormHelper;
 
 namespace Tests
 {
@@ -20,39 +21,6 @@ namespace Tests
         public RepairFormsTests()
         {
             User.CurrUser = new User { ID = "1", Name = "张三", Kind = "管理员", Level = "1", Power = "维修申请,出库单增加," };
-        }
-
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// 执行act，期间弹出的消息框由定时器记下内容后按"确定"关闭（Mono的消息框是MessageBoxForm）
-        /// </summary>
-        private static List<string> AnswerMessageBoxes(Action act)
-        {
-            List<string> texts = new List<string>();
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        texts.Add(text == null ? f.Text : (string)text.GetValue(f));
-                        f.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                act();
-            }
-            return texts;
         }
 
         /// <summary>
@@ -74,7 +42,7 @@ namespace Tests
             form.callBack = new Action<string>(s => back = s);
             form.PlanExecuteToContent("2026-01-05", "门机01", "检查钢丝绳", "李四");
             form.Show();
-            Click(form, "BSave_Click");
+            Raise(form, "BSave_Click");
 
             RepairApplyModel ram = new BaseService<RepairApplyModel>().GetRecord(" RepairCarNo='门机01'");
             Assert.StartsWith("2026-01-05 ", ram.ApplyDateTime);
@@ -96,9 +64,9 @@ namespace Tests
             form.SetRepairApply(id);
             form.SetRepairDispatch("");
             ((TextBox)Field(form, "TBReason")).Text = "制动片磨损";
-            Click(form, "BSave_Click");
+            Raise(form, "BSave_Click");
             ((TextBox)Field(form, "TBRunTime")).Text = "3";
-            Click(form, "BSave_Click");
+            Raise(form, "BSave_Click");
 
             List<RepairDispatchModel> rdms = new BaseService<RepairDispatchModel>().GetRecords(" ApplyNo='WX1'");
             Assert.Single(rdms);
@@ -119,7 +87,7 @@ namespace Tests
             form.SetRepairApply(id);
             ((TextBox)Field(form, "TBFaultContent")).Text = "液压油泄漏";
             ((MyControls.PicturesShow)Field(form, "PPictures")).Images = new List<Image> { new Bitmap(4, 4) };
-            Click(form, "BSave_Click");
+            Raise(form, "BSave_Click");
 
             RepairApplyModel ram = new BaseService<RepairApplyModel>().GetRecord(" ID=" + id);
             Assert.Equal("液压油泄漏", ram.FaultContent);
@@ -147,8 +115,8 @@ namespace Tests
             select.Show();
             DataGridView list = (DataGridView)Field(select, "dgvList");
             list.CurrentCell = list.Rows[0].Cells[1];
-            Click(select, "BSelect_Click");
-            Click(pe, "BSave_Click");
+            Raise(select, "BSelect_Click");
+            Raise(pe, "BSave_Click");
 
             PlanExecuteModel pem = new BaseService<PlanExecuteModel>().GetRecord(" PlanContentID='1'");
             Assert.Equal(new[] { "2026-01-05", "张三", "已更换钢丝绳", id, "repair", "0" }, new[] { pem.StartTime, pem.ExecutePerson, pem.Explain, pem.LinkID, pem.LinkDB, pem.isComplate });
@@ -172,11 +140,11 @@ namespace Tests
             for (int i = 0; i < cells.Length; i++) dgv.Rows[row].Cells[i].Value = cells[i];
 
             // 没有领料人：提示后不保存
-            Assert.Equal(new[] { "领料人不能为空!" }, AnswerMessageBoxes(() => Click(spu, "BSave_Click")));
+            Assert.Equal(new[] { "领料人不能为空!" }, AnswerMessageBoxes(() => Raise(spu, "BSave_Click")));
             Assert.Empty(new BaseService<OutStoreModel>().GetRecords(" 1=1"));
 
             ((MyControls.EmployeeSelect)Field(spu, "esRepairPerson")).SetText("李四");
-            Assert.Empty(AnswerMessageBoxes(() => Click(spu, "BSave_Click")));
+            Assert.Empty(AnswerMessageBoxes(() => Raise(spu, "BSave_Click")));
             OutStoreModel osm = new BaseService<OutStoreModel>().GetRecord(" 1=1");
             Assert.Equal(new[] { "Repair/WX4", "李四", "张三", "滤芯|X1|个|2|10|20|," }, new[] { osm.USEING, osm.RECEIVE_PERSON, osm.RECORD_PERSON, osm.GOODS_LIST });
             Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd "), osm.OUT_DATETIME);

@@ -7,6 +7,7 @@ using InformationManager;
 using Main;
 using Model;
 using Xunit;
+using static Tests.FormHelper;
 
 namespace Tests
 {
@@ -15,16 +16,6 @@ namespace Tests
     /// </summary>
     public class StartTests
     {
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Raise(object form, string handler, EventArgs e = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
-        }
-
         private static UserModel AddUser(string login, string password, string name)
         {
             BaseService<UserModel> baseUser = new BaseService<UserModel>();
