@@ -117,12 +117,21 @@ namespace InformationManager
         }
 
         /// <summary>
-        /// 取符合条件（where后的SQL文本，values依次作为其中"?"的参数）的全部记录
+        /// 取符合条件（where后的SQL文本，values依次作为其中"?"的参数）的全部记录，查询出错时返回空列表
         /// </summary>
         public List<T> GetRecords(string where, params object[] values)
         {
             List<T> list = new List<T>();
-            foreach (Dictionary<string, object> row in DB.Query("select * from `" + table + "` where " + where, values))
+            List<Dictionary<string, object>> rows;
+            try
+            {
+                rows = DB.Query("select * from `" + table + "` where " + where, values);
+            }
+            catch (OdbcException)
+            {
+                return list;
+            }
+            foreach (Dictionary<string, object> row in rows)
             {
                 T model = new T();
                 foreach (PropertyInfo p in columns)

@@ -25,11 +25,14 @@ namespace InformationManager
         }
 
         /// <summary>
-        /// 删除维修申请
+        /// 删除维修申请及其流程索引（同一申请编号）
         /// </summary>
         public bool DeleteRepairApply(string id)
         {
-            return new BaseService<RepairApplyModel>().DeleteRecord(id) > 0;
+            string applyNo = new BaseService<RepairApplyModel>().GetRecord(" ID=?", id).ApplyNo;
+            if (new BaseService<RepairApplyModel>().DeleteRecord(id) == 0) return false;
+            DB.Execute("delete from ProcedureIndex where ApplyNo=?", applyNo);
+            return true;
         }
     }
 }

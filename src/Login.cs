@@ -40,7 +40,17 @@ namespace Main
                 return;
             }
             InformationManager.BaseService<UserModel> baseUser = new InformationManager.BaseService<UserModel>();
-            UserModel user = baseUser.GetRecord(" LoginUser=?", TBLoginUser.Text.Trim());
+            UserModel user;
+            try
+            {
+                user = baseUser.GetRecord(" LoginUser=?", TBLoginUser.Text.Trim());
+            }
+            catch (InvalidOperationException)
+            {
+                // 启动时没有打开数据库连接
+                LError.Text = "数据库没有连接";
+                return;
+            }
             // 密码在程序里逐字比较，数据库的比较不分大小写
             if (string.IsNullOrEmpty(user.ID) || user.Password != TBPassword.Text)
             {

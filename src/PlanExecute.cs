@@ -241,6 +241,7 @@ namespace Main
                     if (new InformationManager.BaseService<PlanExecuteModel>().InsertRecord(pe) > 0)
                     {
                         tsslError.Text = "计划执行记录添加成功！";
+                        PlanExecuteID = new InformationManager.BaseService<PlanExecuteModel>().GetRecord(" PlanContentID=? and ExecutePerson=? order by ID desc", pe.PlanContentID, pe.ExecutePerson).ID;
                     }
                     else
                     {

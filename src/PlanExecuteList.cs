@@ -38,10 +38,12 @@ namespace Main
         private void dgvList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
-            PlanContentModel pcm = contents[e.RowIndex];
+            // 按行的序号（计划内容ID）找，列排序后行号与加载顺序不同
+            int i = contents.FindIndex(c => c.ID == (string)dgvList.Rows[e.RowIndex].Cells[0].Value);
+            PlanContentModel pcm = contents[i];
             PlanExecute form = new PlanExecute();
             form.MdiParent = this.MdiParent;
-            form.SetPlanContent(indexs[e.RowIndex], pcm);
+            form.SetPlanContent(indexs[i], pcm);
             PlanExecuteModel pem = new BaseService<PlanExecuteModel>().GetRecord(" PlanContentID=? and ExecutePerson=?", pcm.ID, User.CurrUser.Name);
             if (!string.IsNullOrEmpty(pem.ID))
             {

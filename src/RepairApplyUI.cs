@@ -17,7 +17,7 @@ namespace Main
         /// </summary>
         public Delegate callBack { get; set; }
 
-        private RepairApplyUI()
+        public RepairApplyUI()
         {
             InitializeComponent();
 
@@ -32,7 +32,7 @@ namespace Main
         }
 
         /// <summary>
-        /// 单例窗体
+        /// 单例窗体（计划执行以对话框打开；菜单打开的是另建的子窗口）
         /// </summary>
         public static RepairApplyUI CreateForm()
         {

@@ -89,9 +89,9 @@ namespace Main
                     }
                 }
             }
-            CBPerson.DataSource = listUser;
             CBPerson.DisplayMember = "Name";
             CBPerson.ValueMember = "ID";
+            CBPerson.DataSource = listUser;
             //禁止手动输入
             CBPerson.DropDownStyle = ComboBoxStyle.DropDownList;
         }

@@ -39,7 +39,8 @@ namespace Main
         {
             if (User.CurrUser.Power.Contains("维修申请,"))
             {
-                ShowChild(RepairApplyUI.CreateForm());
+                // 另建窗口：共用的单例留给计划执行以对话框打开
+                ShowChild(new RepairApplyUI());
             }
             else
             {

@@ -163,6 +163,8 @@ namespace Tests
             form.Show();
             ComboBox person = Field<ComboBox>(form, "CBPerson");
             Assert.Equal(new[] { "王五(在线)", "张三", "李四" }, person.Items.Cast<UserModel>().Select(u => u.Name).ToArray());
+            // 先显示的同事的对话即已列出
+            Assert.Contains("别的对话", Field<RichTextBox>(form, "RTMessages").Text);
 
             person.SelectedIndex = 2;
             string shown = Field<RichTextBox>(form, "RTMessages").Text;

@@ -58,6 +58,16 @@ namespace Tests
             Assert.True(dispatch.Visible);
             Assert.Equal("WX2", Field<TextBox>(dispatch, "TBApplyNo").Text);
             dispatch.Close();
+
+            // 流程图上删除WX1后，列表不再有它
+            User.CurrUser.Power = "维修申请删除,";
+            ShowProcedureUI chart = new ShowProcedureUI();
+            chart.ApplyRecordID = new BaseService<RepairApplyModel>().GetRecord(" ApplyNo='WX1'").ID;
+            chart.SetShow();
+            LinkLabel delete = Field<Control>(chart, "STP1").Controls.OfType<LinkLabel>().Single(l => l.Text == "删除记录");
+            AnswerMessageBoxes(() => Call(chart, "Delete_LinkClicked", delete, null), DialogResult.Yes);
+            Call(form, "timer1_Tick", null, EventArgs.Empty);
+            Assert.Equal(new[] { "车WX2", "车WX3", "车WX4" }, list.Controls.OfType<Panel>().Select(p => p.Controls[1].Text).ToArray());
             form.Close();
         }
 

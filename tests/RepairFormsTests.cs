@@ -97,10 +97,13 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_PlanExecutionLinkedToPickedRepairRecordIsSaved()
+        public void J11_PlanExecutionLinkedToCreatedThenPickedRepairRecordIsSavedInOneRow()
         {
             TestDb.Reset("RepairApply", "ProcedureIndex", "PlanExecute");
-            string id = AddApply("WX3", "2026-01-05 09:00:00");
+            string id = AddApply("WX3", "2026-01-06 09:00:00");
+            frmMain main = new frmMain();
+            main.Show();
+            ((ToolStripMenuItem)Field(main, "TSMIRepairApply")).PerformClick();
             PlanExecute pe = new PlanExecute();
             pe.Show();
             pe.SetPlanContent(new PlanIndexModel { ApplyPerson = "张三", PlanCategory = "月度保养" }, new PlanContentModel { ID = "1", CarNo = "门机01", PlanContent = "检查钢丝绳" });
@@ -108,6 +111,17 @@ namespace Tests
             pe.SetExecuteStartTime = "2026-01-05";
             ((RadioButton)Field(pe, "PlanExeLinkRepair")).Checked = true;
             ((TextBox)Field(pe, "PlanExeShuoMing")).Text = "已更换钢丝绳";
+            Raise(pe, "BSave_Click");
+
+            // 维修记录→是：菜单的维修申请窗口开着时，预填的申请以对话框打开，提交后回传"ID&故障内容"
+            using (Timer submit = new Timer { Interval = 300 })
+            {
+                submit.Tick += (s, e) => { foreach (RepairApplyUI f in Application.OpenForms.OfType<RepairApplyUI>().Where(f => f.Modal).ToList()) Raise(f, "BSave_Click"); };
+                submit.Start();
+                AnswerMessageBoxes(() => Raise(pe, "PlanExeLinkRepair_Click"), DialogResult.Yes);
+            }
+            Assert.Equal(new BaseService<RepairApplyModel>().GetRecord(" FaultContent='检查钢丝绳'").ID, Field<Control>(pe, "PlanExeLinkID").Text);
+            Assert.Single(main.MdiChildren.OfType<RepairApplyUI>());
 
             // 以计划执行的私有代理选取维修记录
             Type d = typeof(PlanExecute).GetNestedType("setRepairRecord", BindingFlags.NonPublic);
@@ -118,10 +132,12 @@ namespace Tests
             Raise(select, "BSelect_Click");
             Raise(pe, "BSave_Click");
 
-            PlanExecuteModel pem = new BaseService<PlanExecuteModel>().GetRecord(" PlanContentID='1'");
+            // 第二次保存修改同一条记录
+            PlanExecuteModel pem = Assert.Single(new BaseService<PlanExecuteModel>().GetRecords(" PlanContentID='1'"));
             Assert.Equal(new[] { "2026-01-05", "张三", "已更换钢丝绳", id, "repair", "0" }, new[] { pem.StartTime, pem.ExecutePerson, pem.Explain, pem.LinkID, pem.LinkDB, pem.isComplate });
             Assert.Equal("制动器异响", ((TextBox)Field(pe, "PlanExeLinkContent")).Text);
             pe.Close();
+            main.Close();
         }
 
         [Fact]

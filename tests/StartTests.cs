@@ -31,6 +31,21 @@ namespace Tests
             User.CurrUser = null;
             Login login = new Login();
             ((TextBox)Field(login, "TBLoginUser")).Text = "wangwu";
+            // 启动时没有连上数据库：留在登录窗口并提示
+            FieldInfo conn = typeof(BaseService<>).Assembly.GetType("InformationManager.DB").GetField("Conn", BindingFlags.NonPublic | BindingFlags.Static);
+            object opened = conn.GetValue(null);
+            conn.SetValue(null, null);
+            try
+            {
+                Raise(login, "BLogin_Click");
+            }
+            finally
+            {
+                conn.SetValue(null, opened);
+            }
+            Assert.False(login.isLogin);
+            Assert.Equal("数据库没有连接", login.Texterror);
+
             ((TextBox)Field(login, "TBPassword")).Text = "pw1"; // 大小写不同
             Raise(login, "BLogin_Click");
             Assert.False(login.isLogin);
@@ -56,7 +71,7 @@ namespace Tests
             new BaseService<PlanIndexModel>().InsertRecord(new PlanIndexModel { ApplyPerson = "张三", PlanCategory = "月度保养", StartTime = "2026-01-01 00:00:00", EndTime = "2026-12-31 00:00:00" });
             new BaseService<PlanContentModel>().InsertRecord(new PlanContentModel { PlanIndexID = "1", CarNo = "门机01", PlanContent = "检查制动器" });
             new BaseService<PlanContentModel>().InsertRecord(new PlanContentModel { PlanIndexID = "1", CarNo = "门机02", PlanContent = "更换钢丝绳" });
-            new BaseService<PlanExecuteModel>().InsertRecord(new PlanExecuteModel { PlanContentID = "2", StartTime = "2026-03-01 08:00:00", ExecutePerson = "张三", Explain = "已换", LinkDB = "", PicCode = "" });
+            new BaseService<PlanExecuteModel>().InsertRecord(new PlanExecuteModel { PlanContentID = "2", StartTime = "2026-03-01 08:00:00", ExecutePerson = "张三", Explain = "已换", LinkDB = "repair", LinkID = "", PicCode = "" });
 
             using (frmMain main = new frmMain())
             {
@@ -67,13 +82,17 @@ namespace Tests
                 Assert.Equal(2, dgv.Rows.Count);
                 Assert.Equal("月度保养", dgv.Rows[1].Cells[1].Value);
 
+                // 按序号倒排后双击：打开所点行的计划；关联维修记录而没有记录ID的执行记录也能打开
+                dgv.Sort(dgv.Columns[0], System.ComponentModel.ListSortDirection.Descending);
                 Raise(list, "dgvList_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
                 Raise(list, "dgvList_CellDoubleClick", new DataGridViewCellEventArgs(0, 1));
                 PlanExecute[] opened = main.MdiChildren.OfType<PlanExecute>().ToArray();
                 Assert.Equal(2, opened.Length);
-                Assert.Equal("", opened[0].PlanExecuteID);
-                Assert.Equal("1", opened[1].PlanExecuteID);
-                Assert.Equal("已换", ((TextBox)Field(opened[1], "PlanExeShuoMing")).Text);
+                Assert.Equal("1", opened[0].PlanExecuteID);
+                Assert.Equal("已换", ((TextBox)Field(opened[0], "PlanExeShuoMing")).Text);
+                Assert.Equal("", Field<Control>(opened[0], "PlanExeLinkContent").Text);
+                Assert.Equal("", opened[1].PlanExecuteID);
+                Assert.Equal("检查制动器", Field<Control>(opened[1], "PlanContent").Text);
             }
         }
 
