@@ -324,6 +324,10 @@ namespace Main
             int y = 4;
 
 
+            // The tiles of the last page are disposed, not only removed, so that paging frees
+            // their window handles.
+            for (int k = this.PDownShow.Controls.Count - 1; k >= 0; k--)
+                this.PDownShow.Controls[k].Dispose();
             this.PDownShow.Controls.Clear();
 
             for (int i = 0; i < number && num + i < kinds.Count; i++)
@@ -340,6 +344,9 @@ namespace Main
                             if (!string.IsNullOrEmpty(kinds[num + i].PicCode))
                             {
                                 InformationManager.PublicMethod p_public = new InformationManager.PublicMethod();
+                                // The kind's images from its last showing are freed before they are read again.
+                                if (kinds[num + i].Pic != null)
+                                    kinds[num + i].Pic.ForEach(img => img.Dispose());
                                 kinds[num + i].Pic = p_public.GetImages(kinds[num + i].PicCode);
                                 pic.Image = kinds[num + i].Pic[0];
                             }

@@ -24,8 +24,9 @@ namespace Main
             new MaterialsBLL().GetMaterialsToDgv(where, dgvList, 0);
             new MaterialsCodeBLL().GetMaterialsCategory(" 1=1 ", CBCategory);
             // Each location list starts with a two-space entry so that every part stays two
-            // characters wide. The four parts are joined into InField on save and split back by
-            // position on row click.
+            // characters wide, but the first list also holds the three-character "钢丝绳". The four
+            // parts are joined into InField on save and split back by position on row click, the
+            // last three two-character parts counted from the end.
             CFiled1.DataSource = new string[] { "  ", "左一", "左二", "左三", "左四", "左五", "左六", "右一", "右二", "右三", "右四", "右五", "右六",  "轮胎", "油品", "钢丝绳" };
             CFiled2.DataSource = new string[] { "  ", "A区", "B区", "C区", "D区", "F区", "G区", "H区", "J区", "K区", "L区", "M区", "N区" };
             CFiled3.DataSource = new string[] { "  ", "1层", "2层", "3层", "4层", "5层", "6层" };
@@ -220,13 +221,14 @@ namespace Main
                 
                 TBLowWarning.Text = this.dgvList.Rows[e.RowIndex].Cells["dgvListLowWarning"].Value.ToString();
                 TBStoreNumber.Text = this.dgvList.Rows[e.RowIndex].Cells["dgvListStoreNumber"].Value.ToString();
-                // InField is read as four 2-character slices, for example "左一A区1层01" gives "左一",
-                // "A区", "1层" and "01". Values of 7 characters or fewer clear all four boxes
+                // InField is read as a first part and three 2-character slices from the end, for
+                // example "左一A区1层01" gives "左一", "A区", "1层" and "01", and "钢丝绳A区1层01"
+                // gives "钢丝绳" first. Values of 7 characters or fewer clear all four boxes
                 // instead of being sliced.
-                CFiled1.Text = year.Length > 7 ? year.Substring(0, 2) : "";
-                CFiled2.Text = year.Length > 7 ? year.Substring(2, 2) : "";
-                CFiled3.Text = year.Length > 7 ? year.Substring(4, 2) : "";
-                CFiled4.Text = year.Length > 7 ? year.Substring(6, 2) : "";
+                CFiled1.Text = year.Length > 7 ? year.Substring(0, year.Length - 6) : "";
+                CFiled2.Text = year.Length > 7 ? year.Substring(year.Length - 6, 2) : "";
+                CFiled3.Text = year.Length > 7 ? year.Substring(year.Length - 4, 2) : "";
+                CFiled4.Text = year.Length > 7 ? year.Substring(year.Length - 2, 2) : "";
                 PSPicture.Images =new PublicMethod().GetImages(this.dgvList.Rows[e.RowIndex].Cells["dgvListPic"].Value.ToString());
                 // Remembered so that update, delete and search reload the grid at the same row.
                 select_row = e.RowIndex;

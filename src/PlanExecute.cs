@@ -271,9 +271,9 @@ namespace Main
             // filter text below.
             string planContentId = PlanSeq.Text.Trim().Replace("'", "''");
             string executePerson = (ConfigManager.User.CurrUser.Name ?? "").Replace("'", "''");
-            // The record is found by plan content ID plus the current user's name, not by
-            // PlanExecuteID, so it only finds a record this user executed.
-            PlanExecuteModel pe = new InformationManager.BaseService<PlanExecuteModel>().GetRecord(" PlanContentID='" + planContentId + "' and ExecutePerson='" + executePerson + "'");
+            // The record is the shown one, PlanExecuteID, and only found when this user executed
+            // it for this plan content.
+            PlanExecuteModel pe = new InformationManager.BaseService<PlanExecuteModel>().GetRecord(" ID=? and PlanContentID='" + planContentId + "' and ExecutePerson='" + executePerson + "'", PlanExecuteID);
             if (!string.IsNullOrEmpty(pe.ID))
             {
                 if (MessageBox.Show("您真的要删除本执行记录吗?", "危险", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)

@@ -55,10 +55,9 @@ namespace Main
             if (string.IsNullOrEmpty(carNos.Trim())) return;
             foreach (DataGridViewRow row in dgvList.Rows)
             {
-                // The trailing comma on both sides makes this a whole-entry match: "A1,A12" + ","
-                // contains "A12," but not "A1," followed by anything other than the A1 entry.
-                // Entries with stray spaces will not match.
-                if ((carNos + ",").Contains(row.Cells["dgvListCarNo"].Value.ToString() + ","))
+                // The commas on both sides make this a whole-entry match: ",A1,A12," contains
+                // ",A12," and ",A1," but not ",12,". Entries with stray spaces will not match.
+                if (("," + carNos + ",").Contains("," + row.Cells["dgvListCarNo"].Value.ToString() + ","))
                 {
                     row.Cells["dgvListCheck"].Value = true;
                 }
@@ -70,11 +69,11 @@ namespace Main
         {
             // Unlike SetCarNos, this also clears rows not in the list, so the grid ends up holding
             // exactly the given selection.
-            defaultSelect += ",";
+            defaultSelect = "," + defaultSelect + ",";
             foreach (DataGridViewRow row in dgvList.Rows)
             {
                 string strValue = row.Cells["dgvListCarNo"].Value.ToString();
-                if (defaultSelect.Contains(strValue + ","))
+                if (defaultSelect.Contains("," + strValue + ","))
                 {
                     row.Cells["dgvListCheck"].Value = true;
                 }
@@ -183,7 +182,7 @@ namespace Main
                 while (!sr.EndOfStream)
                 {
                     // Each line gets a comma after it so the per-row match below can test for
-                    // "number," as a whole entry.
+                    // ",number," as a whole entry.
                     s += sr.ReadLine() + ",";
                 }
                 sr.Close();
@@ -191,7 +190,7 @@ namespace Main
                 {
                     // Loading replaces the current ticks: rows whose numbers are not in the file
                     // are cleared.
-                    if (s.Contains(row.Cells["dgvListCarNo"].Value.ToString() + ","))
+                    if (("," + s).Contains("," + row.Cells["dgvListCarNo"].Value.ToString() + ","))
                         row.Cells["dgvListCheck"].Value = true;
                     else
                         row.Cells["dgvListCheck"].Value = false;

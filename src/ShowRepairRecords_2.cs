@@ -132,7 +132,14 @@ namespace Main
                         break;
                 }
                 // Panels are cleared before being refilled, so each search or timer tick rebuilds
-                // the board instead of appending to it.
+                // the board instead of appending to it. The old buttons and labels are disposed
+                // with the fonts that SetButton and SetLabel gave them.
+                foreach (Control old in PShowTemp.Controls.Cast<Control>().ToList())
+                {
+                    Font oldFont = old.Font;
+                    old.Dispose();
+                    oldFont.Dispose();
+                }
                 PShowTemp.Controls.Clear();
                 int buttonLocationX = 30;
                 int buttonLocationY = 1;
@@ -233,12 +240,17 @@ namespace Main
             lable.Font = new System.Drawing.Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         }
 
+        private ToolTip btnTip;
+
         private void PShow_MouseHover(object sender, EventArgs e)
         {
             SkinButton btnTemp = (SkinButton)sender;
             // A new ToolTip is created on every mouse enter, and its text is fetched from the
-            // database each time, so details reflect the current record.
-            ToolTip btnTip = new ToolTip();
+            // database each time, so details reflect the current record. The one made on the last
+            // enter is disposed first; the form's components dispose the last one.
+            if (btnTip != null)
+                btnTip.Dispose();
+            btnTip = new ToolTip(this.components);
             btnTip.ShowAlways = true;
             string text = "";
             // The button name is "Button" followed by the ApplyNo, so skipping the first six

@@ -55,12 +55,15 @@ namespace Tests
             category.SelectedValue = "2";
             Field<Control>(form, "TBUnit").Text = "根";
             kind.Text = "2:门机02";
+            // 货位号第一段取三个字的"钢丝绳"
+            string[] location = { "钢丝绳", "A区", "1层", "01" };
+            for (int i = 0; i < 4; i++) Field<ComboBox>(form, "CFiled" + (i + 1)).SelectedItem = location[i];
             Field<MyControls.PicturesShow>(form, "PSPicture").Images = new List<Image> { new Bitmap(4, 4) };
             Raise(edit, "BSave_Click");
 
             Assert.Equal("添加记录成功", Field<ToolStripStatusLabel>(form, "tsslError").Text);
             MaterialsModel m = new BaseService<MaterialsModel>().GetRecord(" Name='液压油管'");
-            Assert.Equal(new[] { "2", "液压配件", "根", ",2,", "2:门机02" }, new[] { m.CategoryID, m.Category, m.Unit, m.Suitable, m.SuitableString });
+            Assert.Equal(new[] { "2", "液压配件", "根", ",2,", "2:门机02", "钢丝绳A区1层01" }, new[] { m.CategoryID, m.Category, m.Unit, m.Suitable, m.SuitableString, m.InField });
             Assert.Single(new PublicMethod().GetImages(m.PicCode));
             DataGridView dgv = Field<DataGridView>(form, "dgvList");
             Assert.Equal(new object[] { "保险丝", "液压油管" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvListName"].Value).ToArray());
@@ -73,8 +76,10 @@ namespace Tests
             Assert.Equal(new object[] { m.ID }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvListID"].Value).ToArray());
 
             // 点行后删除，消息框答"是"
+            for (int i = 0; i < 4; i++) Field<ComboBox>(form, "CFiled" + (i + 1)).SelectedIndex = 0;
             Raise(form, "dgvList_CellClick", new DataGridViewCellEventArgs(1, 0));
             Assert.Equal("2:门机02", kind.Text);
+            Assert.Equal(location, Enumerable.Range(1, 4).Select(i => Field<ComboBox>(form, "CFiled" + i).Text).ToArray());
             Assert.Single(AnswerMessageBoxes(() => Raise(edit, "BDelete_Click"), DialogResult.Yes));
             Assert.Empty(new BaseService<MaterialsModel>().GetRecords(" Name='液压油管'"));
             Assert.Equal(0, dgv.Rows.Count);
@@ -102,8 +107,11 @@ namespace Tests
             Assert.Equal(ykp.Size, pic(1).Image.Size);
             Assert.Equal(new object[] { "1", "2", "3", "4", "5" }, Enumerable.Range(0, 5).Select(i => pic(i).Tag).ToArray());
             Assert.Equal(new[] { "3:门机01", "3:门机02", "206:装卸机01" }, tiles());
+            List<Control> firstPage = Field<Control>(form, "PDownShow").Controls.Cast<Control>().ToList();
 
             Raise(form, "BRight_Click");
+            // 翻页后上一页的机械块已释放
+            Assert.All(firstPage, t => Assert.True(t.IsDisposed));
             Assert.Equal(new object[] { "2", "3", "4", "5", "6" }, Enumerable.Range(0, 5).Select(i => pic(i).Tag).ToArray());
             Assert.Equal(ykp.Size, pic(0).Image.Size);
             Assert.Equal(new[] { "3:装卸机01", "815:拖车01" }, tiles());
@@ -118,14 +126,21 @@ namespace Tests
         public void J5_ListsShownMachines_TickedNumbersSavedToPlanFileReadBackAndHandedBack()
         {
             TestDb.Reset("KindOfCar", "CarNo");
-            AddCars("MJ:门机01,门机02,门机03");
+            // "机01"是"门机01"的尾部：按整个车号匹配，不被顺带勾上
+            AddCars("MJ:门机01,门机02,门机03,机01");
             new BaseService<CarNoModel>().InsertRecord(new CarNoModel { CarCode = "门机09", KindOfCarID = "1", KindOfCarName = "MJ", isShow = "0" });
             string handed = null;
             SelectCarNo form = new SelectCarNo();
             form.getCarNoStrings += s => handed = s;
             form.Show();
             DataGridView dgv = Field<DataGridView>(form, "dgvList");
-            Assert.Equal(new object[] { "门机01", "门机02", "门机03" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvListCarNo"].Value).ToArray());
+            Assert.Equal(new object[] { "门机01", "门机02", "门机03", "机01" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvListCarNo"].Value).ToArray());
+            Func<string> ticked = () => string.Join(",", dgv.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["dgvListCheck"].Value.ToString() == "True").Select(r => r.Cells["dgvListCarNo"].Value));
+            form.SetCarNos("门机02,门机01");
+            Assert.Equal("门机01,门机02", ticked());
+            form.SetDefaultSelect("门机01");
+            Assert.Equal("门机01", ticked());
+            form.SetDefaultSelect("");
 
             // 一个都没勾：提示并留下
             Assert.Equal(new[] { "您至少要选择一个所要返回的记录" }, AnswerMessageBoxes(() => Raise(form, "BSelect_Click")));
@@ -142,6 +157,7 @@ namespace Tests
             AnswerFileDialog(() => Raise(form, "BLoadF_Click"), file);
             System.IO.File.Delete(file);
 
+            Assert.Equal("门机01,门机03", ticked());
             Assert.Empty(AnswerMessageBoxes(() => Raise(form, "BSelect_Click")));
             Assert.Equal("门机01,门机03", handed);
             Assert.True(form.IsDisposed);
@@ -209,6 +225,11 @@ namespace Tests
             Assert.Equal(new[] { "ButtonWX2:装卸机01", ":ZXJ" }, panel("PAuditing"));
             Assert.Equal(new[] { "ButtonWX3:叉车01", ":CC" }, panel("PComplate"));
             Assert.Empty(panel("PCheck"));
+            // 悬停两个按钮：只留下最后一个提示
+            Control dispatchButton = Field<Control>(form, "PDispatch").Controls[0];
+            Call(form, "PShow_MouseHover", dispatchButton, EventArgs.Empty);
+            Call(form, "PShow_MouseHover", Field<Control>(form, "PAuditing").Controls[0], EventArgs.Empty);
+            Assert.Single(Field<System.ComponentModel.IContainer>(form, "components").Components.OfType<ToolTip>());
 
             // 单击按钮打开该申请的流程窗口
             Call(form, "PShow_Click", Field<Control>(form, "PAuditing").Controls[0], EventArgs.Empty);
@@ -220,6 +241,8 @@ namespace Tests
             Raise(form, "BSearch_Click");
             Assert.Empty(panel("PComplate"));
             Assert.Equal(2, panel("PDispatch").Length);
+            // 重新搜索时旧按钮已释放
+            Assert.True(dispatchButton.IsDisposed);
             form.Close();
         }
 

@@ -141,6 +141,22 @@ namespace Tests
         }
 
         [Fact]
+        public void J11_DeleteRemovesTheShownExecutionNotAnotherOfTheSamePlanAndUser()
+        {
+            TestDb.Reset("PlanExecute");
+            BaseService<PlanExecuteModel> bs = new BaseService<PlanExecuteModel>();
+            bs.InsertRecord(new PlanExecuteModel { PlanContentID = "1", ExecutePerson = "张三", Explain = "先存的", PicCode = "" });
+            bs.InsertRecord(new PlanExecuteModel { PlanContentID = "1", ExecutePerson = "张三", Explain = "显示的", PicCode = "" });
+            PlanExecute pe = new PlanExecute();
+            pe.Show();
+            pe.SetPlanContent(new PlanIndexModel(), new PlanContentModel { ID = "1" });
+            pe.PlanExecuteID = bs.GetRecords(" PlanContentID='1' order by ID")[1].ID;
+            Assert.Single(AnswerMessageBoxes(() => Raise(pe, "BDelete_Click"), DialogResult.Yes));
+            Assert.Equal("先存的", Assert.Single(bs.GetRecords(" PlanContentID='1'")).Explain);
+            Assert.True(pe.IsDisposed);
+        }
+
+        [Fact]
         public void J10_PartsIssueIsStoredUnderRepairApplyNoAndRefusedWithoutReceiver()
         {
             TestDb.Reset("RepairApply", "ProcedureIndex", "OutStore", "User");
