@@ -37,6 +37,9 @@ fc-cache >/dev/null 2>&1 || true
 # MariaDB (no systemd here): start it in the background unless it already answers.
 if ! mysqladmin ping >/dev/null 2>&1; then
   mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
+  # A server killed with its session leaves its pid file behind, and mysqld_safe won't
+  # start while that pid still names a (dying) mariadbd: nothing answers, so drop it.
+  rm -f /run/mysqld/mysqld.pid /run/mysqld/mysqld.sock
   [ -d /var/lib/mysql/mysql ] || mysql_install_db --user=mysql >/dev/null
   setsid mysqld_safe >/dev/null 2>&1 < /dev/null &
   for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
