@@ -309,15 +309,15 @@ namespace Main
 
         private int ShowPicture(int start, int number)
         {
-            int num = start;
+            int first = start;
             if (start > kinds.Count - number)
             {
-                num = kinds.Count - number;
+                first = kinds.Count - number;
             }
 
-            if (num < 0)
+            if (first < 0)
             {
-                num = 0;
+                first = 0;
             }
 
             int x = 3;
@@ -330,7 +330,7 @@ namespace Main
                 this.PDownShow.Controls[k].Dispose();
             this.PDownShow.Controls.Clear();
 
-            for (int i = 0; i < number && num + i < kinds.Count; i++)
+            for (int i = 0; i < number && first + i < kinds.Count; i++)
             {
                 foreach (Control c in this.PUpShow.Controls)
                 {
@@ -341,20 +341,20 @@ namespace Main
                         if (pic.Name== "PKind"+i.ToString())
                         {
 
-                            if (!string.IsNullOrEmpty(kinds[num + i].PicCode))
+                            if (!string.IsNullOrEmpty(kinds[first + i].PicCode))
                             {
                                 InformationManager.PublicMethod p_public = new InformationManager.PublicMethod();
                                 // The kind's images from its last showing are freed before they are read again.
-                                if (kinds[num + i].Pic != null)
-                                    kinds[num + i].Pic.ForEach(img => img.Dispose());
-                                kinds[num + i].Pic = p_public.GetImages(kinds[num + i].PicCode);
-                                pic.Image = kinds[num + i].Pic[0];
+                                if (kinds[first + i].Pic != null)
+                                    kinds[first + i].Pic.ForEach(img => img.Dispose());
+                                kinds[first + i].Pic = p_public.GetImages(kinds[first + i].PicCode);
+                                pic.Image = kinds[first + i].Pic[0];
                             }
                             else
                             {
                                 pic.Image = Properties.Resources.YKP;
                             }
-                            pic.Tag = kinds[num + i].ID;
+                            pic.Tag = kinds[first + i].ID;
                             List<Model.CarNoModel> CarNos = new InformationManager.MaterialsCodeBLL().GetCarNos(" KindOfCarID='" + pic.Tag + "' ");
                             for (int j = 0; j < CarNos.Count; j++)
                             {
@@ -373,7 +373,7 @@ namespace Main
                 y = 4;
             }
 
-            return num;
+            return first;
         }
 
         private void BLeft_Click(object sender, EventArgs e)

@@ -203,7 +203,7 @@ namespace Main
 
         private void dgvList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            string year;
+            string inField;
             // Row or column index -1 is a header click and carries no record.
             if (e.RowIndex > -1 && e.ColumnIndex > -1)
             {
@@ -217,7 +217,7 @@ namespace Main
                 TBPartCode.Text = this.dgvList.Rows[e.RowIndex].Cells["dgvListPartCode"].Value.ToString();
                 CBKind.Text = this.dgvList.Rows[e.RowIndex].Cells["dgvListSuitable"].Value.ToString();
                 TBDemo.Text = this.dgvList.Rows[e.RowIndex].Cells["dgvListDemo"].Value.ToString();
-                year = this.dgvList.Rows[e.RowIndex].Cells["dgvListInField"].Value.ToString();
+                inField = this.dgvList.Rows[e.RowIndex].Cells["dgvListInField"].Value.ToString();
                 
                 TBLowWarning.Text = this.dgvList.Rows[e.RowIndex].Cells["dgvListLowWarning"].Value.ToString();
                 TBStoreNumber.Text = this.dgvList.Rows[e.RowIndex].Cells["dgvListStoreNumber"].Value.ToString();
@@ -225,10 +225,10 @@ namespace Main
                 // example "左一A区1层01" gives "左一", "A区", "1层" and "01", and "钢丝绳A区1层01"
                 // gives "钢丝绳" first. Values of 7 characters or fewer clear all four boxes
                 // instead of being sliced.
-                CFiled1.Text = year.Length > 7 ? year.Substring(0, year.Length - 6) : "";
-                CFiled2.Text = year.Length > 7 ? year.Substring(year.Length - 6, 2) : "";
-                CFiled3.Text = year.Length > 7 ? year.Substring(year.Length - 4, 2) : "";
-                CFiled4.Text = year.Length > 7 ? year.Substring(year.Length - 2, 2) : "";
+                CFiled1.Text = inField.Length > 7 ? inField.Substring(0, inField.Length - 6) : "";
+                CFiled2.Text = inField.Length > 7 ? inField.Substring(inField.Length - 6, 2) : "";
+                CFiled3.Text = inField.Length > 7 ? inField.Substring(inField.Length - 4, 2) : "";
+                CFiled4.Text = inField.Length > 7 ? inField.Substring(inField.Length - 2, 2) : "";
                 PSPicture.Images =new PublicMethod().GetImages(this.dgvList.Rows[e.RowIndex].Cells["dgvListPic"].Value.ToString());
                 // Remembered so that update, delete and search reload the grid at the same row.
                 select_row = e.RowIndex;

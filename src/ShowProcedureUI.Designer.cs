@@ -78,7 +78,7 @@ namespace Main
             this.dgvListDemo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvListDelete = new System.Windows.Forms.DataGridViewButtonColumn();
             this.skinLabel17 = new CCWin.SkinControl.SkinLabel();
-            this.NUSecond = new CCWin.SkinControl.SkinNumericUpDown();
+            this.NUMinute = new CCWin.SkinControl.SkinNumericUpDown();
             this.NUHour = new CCWin.SkinControl.SkinNumericUpDown();
             this.skinLabel11 = new CCWin.SkinControl.SkinLabel();
             this.skinLabel15 = new CCWin.SkinControl.SkinLabel();
@@ -108,7 +108,7 @@ namespace Main
             this.POutHouse.SuspendLayout();
             this.skinCaptionPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.NUSecond)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUMinute)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NUHour)).BeginInit();
             this.STP4.SuspendLayout();
             this.POpinionUp.SuspendLayout();
@@ -506,7 +506,7 @@ namespace Main
             this.skinCaptionPanel1.CaptionStyle = CCWin.SkinControl.CaptionStyle.IE6;
             this.skinCaptionPanel1.Controls.Add(this.dgvList);
             this.skinCaptionPanel1.Controls.Add(this.skinLabel17);
-            this.skinCaptionPanel1.Controls.Add(this.NUSecond);
+            this.skinCaptionPanel1.Controls.Add(this.NUMinute);
             this.skinCaptionPanel1.Controls.Add(this.NUHour);
             this.skinCaptionPanel1.Controls.Add(this.skinLabel11);
             this.skinCaptionPanel1.Controls.Add(this.skinLabel15);
@@ -685,19 +685,19 @@ namespace Main
             this.skinLabel17.TabIndex = 51;
             this.skinLabel17.Text = "年";
             // 
-            // NUSecond
+            // NUMinute
             // 
-            this.NUSecond.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.NUSecond.Location = new System.Drawing.Point(297, 11);
-            this.NUSecond.Maximum = new decimal(new int[] {
+            this.NUMinute.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.NUMinute.Location = new System.Drawing.Point(297, 11);
+            this.NUMinute.Maximum = new decimal(new int[] {
             59,
             0,
             0,
             0});
-            this.NUSecond.Name = "NUSecond";
-            this.NUSecond.Size = new System.Drawing.Size(43, 26);
-            this.NUSecond.TabIndex = 50;
-            this.NUSecond.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.NUMinute.Name = "NUMinute";
+            this.NUMinute.Size = new System.Drawing.Size(43, 26);
+            this.NUMinute.TabIndex = 50;
+            this.NUMinute.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // NUHour
             // 
@@ -1063,7 +1063,7 @@ namespace Main
             this.skinCaptionPanel1.ResumeLayout(false);
             this.skinCaptionPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.NUSecond)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUMinute)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NUHour)).EndInit();
             this.STP4.ResumeLayout(false);
             this.POpinionUp.ResumeLayout(false);
@@ -1084,7 +1084,7 @@ namespace Main
         private CCWin.SkinControl.SkinCaptionPanel skinCaptionPanel1;
         private MyControls.MyGridView dgvList;
         private CCWin.SkinControl.SkinLabel skinLabel17;
-        private CCWin.SkinControl.SkinNumericUpDown NUSecond;
+        private CCWin.SkinControl.SkinNumericUpDown NUMinute;
         private CCWin.SkinControl.SkinNumericUpDown NUHour;
         private CCWin.SkinControl.SkinLabel skinLabel11;
         private CCWin.SkinControl.SkinLabel skinLabel15;

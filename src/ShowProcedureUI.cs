@@ -41,9 +41,8 @@ namespace Main
 
             //指定物资出库默认为当前时间
             this.dtpDate.text = DateTime.Now.Date.ToString("yyyy-MM-dd");
-            // NUSecond holds the minute, not the second. Its maximum is 59 and its label reads 分.
             this.NUHour.Value = DateTime.Now.Hour;
-            this.NUSecond.Value = DateTime.Now.Minute;
+            this.NUMinute.Value = DateTime.Now.Minute;
 
             //当前操作员
             this.TBAccept.Text = ConfigManager.User.CurrUser.Name;
@@ -473,7 +472,7 @@ namespace Main
 
                 // Builds "yyyy-MM-dd HH:mm:00" from the date text and the two spinners. For
                 // example, 2015-07-02 with 8 and 5 gives "2015-07-02 08:05:00".
-                string usedate = this.dtpDate.text + " " + this.NUHour.Value.ToString().PadLeft(2, '0') + ":" + this.NUSecond.Value.ToString().PadLeft(2, '0') + ":" + "00";
+                string usedate = this.dtpDate.text + " " + this.NUHour.Value.ToString().PadLeft(2, '0') + ":" + this.NUMinute.Value.ToString().PadLeft(2, '0') + ":" + "00";
                 // The issue time may not precede the application time held in ram, which SetShow
                 // loads.
                 if (DateTime.Parse(usedate) < DateTime.Parse(this.ram.ApplyDateTime))

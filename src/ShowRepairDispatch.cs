@@ -41,7 +41,7 @@ namespace Main
 
         private List<ShowContentModel> show = new List<ShowContentModel>();
         private List<ProcedureIndexModel> pi = new List<ProcedureIndexModel>();
-        private RepairApplyModel m = new RepairApplyModel();
+        private RepairApplyModel ram = new RepairApplyModel();
 
         private int MaxRecord = 8;
 
@@ -68,10 +68,10 @@ namespace Main
             pi = new ProcedureIndexBLL().GetProcedureIndexs(" ApplyCategory='" + ApplyCategoryEnum.维修申请 + "' and NextProcedure='维修接收' and CurrentDisposeP='" + Quote(User.CurrUser.Kind) + "'");
 
 
-            foreach (var d in pi)
+            foreach (var pim in pi)
             {
-                m = new RepairApplyBLL().GetRepairApply(" ApplyNo='" + Quote(d.ApplyNo) + "'");
-                show.Add(new ShowContentModel { ID = m.ID, ApplyDateTime = m.ApplyDateTime, CarNo = m.RepairCarNo, Person = m.ApplyPerson, ShowForm = "RepairDisPatch" });
+                ram = new RepairApplyBLL().GetRepairApply(" ApplyNo='" + Quote(pim.ApplyNo) + "'");
+                show.Add(new ShowContentModel { ID = ram.ID, ApplyDateTime = ram.ApplyDateTime, CarNo = ram.RepairCarNo, Person = ram.ApplyPerson, ShowForm = "RepairDisPatch" });
             }
             RDSL.MaxRecord = MaxRecord;
             RDSL.ShowContent = show;
