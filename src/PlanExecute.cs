@@ -124,7 +124,7 @@ namespace Main
             PlanExeEndTime.Text = pem.EndTime;
             PlanExePerson.Text = pem.ExecutePerson;
             // Only "1" counts as complete, matching the "1"/"0" written on save.
-            PlanExeIsComplate.Checked = pem.isComplate == "1" ? true : false;
+            PlanExeIsComplate.Checked = pem.isComplate == "1";
             PlanExeShuoMing.Text = pem.Explain;
             PlanExeLinkID.Text = pem.LinkID;
             // Only a repair link refreshes the linked content text. Other link kinds leave it as

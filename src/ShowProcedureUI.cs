@@ -391,7 +391,7 @@ namespace Main
                     jz = dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                     // The parse is only a format check. A failure jumps to the catch and leaves
                     // the amount unchanged.
-                    double aa = double.Parse(jz); //必须为数字格式
+                    double.Parse(jz); //必须为数字格式
                     dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = Color.Black;
                     dgvList.Rows[e.RowIndex].Cells["dgvListAmount"].Value =
                         double.Parse(dgvList.Rows[e.RowIndex].Cells[3].Value.ToString()) *

@@ -219,12 +219,12 @@ namespace Main
             button.ControlState = CCWin.SkinClass.ControlState.Normal;
             button.DownBack = null;
             button.DownBaseColor = Color.Red;
-            button.Font = new System.Drawing.Font("新宋体", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
+            button.Font = new System.Drawing.Font("新宋体", 12F, FontStyle.Bold, GraphicsUnit.Point, 134);
             button.ForeColor = Color.Black;
             button.GlowColor = Color.WhiteSmoke;
             button.IsDrawGlass = false;
             button.MouseBack = null;
-            button.MouseBaseColor = Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            button.MouseBaseColor = Color.FromArgb(255, 255, 128);
             button.NormlBack = null;
             button.Radius = 4;
             button.RoundStyle = CCWin.SkinClass.RoundStyle.All;
@@ -237,7 +237,7 @@ namespace Main
             lable.AutoSize = true;
             lable.BackColor = Color.Transparent;
             lable.BorderColor = Color.White;
-            lable.Font = new System.Drawing.Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            lable.Font = new System.Drawing.Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, 134);
         }
 
         private ToolTip btnTip;
@@ -252,12 +252,11 @@ namespace Main
                 btnTip.Dispose();
             btnTip = new ToolTip(this.components);
             btnTip.ShowAlways = true;
-            string text = "";
             // The button name is "Button" followed by the ApplyNo, so skipping the first six
             // characters recovers the ApplyNo set in BSearch_Click.
             string applyNo = btnTemp.Name.Substring(6);
             RepairApplyModel repairApplyInfo = new BaseService<RepairApplyModel>().GetRecord(" ApplyNo='" + SqlValue(applyNo) + "'");
-            text = "申请编号：" + repairApplyInfo.ApplyNo + "\n申请时间：" + repairApplyInfo.ApplyDateTime +
+            string text = "申请编号：" + repairApplyInfo.ApplyNo + "\n申请时间：" + repairApplyInfo.ApplyDateTime +
                 "\n申请人：" + repairApplyInfo.ApplyPerson +
                 "\n维修类型：" + repairApplyInfo.RepairNature +
                 "\n维修内容：" + repairApplyInfo.FaultContent +
