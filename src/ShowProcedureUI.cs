@@ -609,8 +609,8 @@ namespace Main
             {
                 this.STP2.Controls.Add(this.POutHouse);
                 this.POutHouse.Visible = true;
-                // 283 is POutHouse's height, so listed records start just below the input panel.
-                yy += 283;
+                // Listed records start just below the input panel.
+                yy += this.POutHouse.Height;
             }
             else this.POutHouse.Visible = false;
 
@@ -699,8 +699,8 @@ namespace Main
             {
                 this.STP4.Controls.Add(this.POpinionUp);
                 this.POpinionUp.Visible = true;
-                // 191 is POpinionUp's height, so opinions are listed below the input panel.
-                yy += 191;
+                // Opinions are listed below the input panel.
+                yy += this.POpinionUp.Height;
             }
             else this.POpinionUp.Visible = false;
 
@@ -764,8 +764,8 @@ namespace Main
             {
                 this.STP3.Controls.Add(this.PResponsibility);
                 this.PResponsibility.Visible = true;
-                // 291 is PResponsibility's height, so records are listed below the form.
-                yy += 291;
+                // Records are listed below the form.
+                yy += this.PResponsibility.Height;
             }
             else this.PResponsibility.Visible = false;
 
